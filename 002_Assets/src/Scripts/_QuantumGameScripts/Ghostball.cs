@@ -1,0 +1,20 @@
+using System;
+using UnityEngine;
+
+[Serializable()]
+public class Ghostball : MonoBehaviour
+{
+	// Use this for initialization
+	virtual public void Start ()
+	{
+	}
+	
+	// Update is called once per frame
+	virtual public void Update ()
+	{
+	}
+	
+	virtual public void Main ()
+	{
+	}
+}
