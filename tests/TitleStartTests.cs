@@ -1,0 +1,26 @@
+using UnityEngine;
+using Xunit;
+
+public class TitleStartTests : GameTest
+{
+	[Fact]
+	public void FirstStartGivesTheStarterPackAndALaterStartLoadsItBack()
+	{
+		Start();
+		Do("wait 0.2");
+		Assert.Equal(-1, Pref("CurrentHintsSave"));
+		Do("wait 0.2", "earn 12", "wait 3.5");
+		Assert.Contains("Start Ad Pop-up", log.ToString());
+		Assert.True(Get<Animation>("TitleAnim").isPlaying);
+		foreach (string key in new[] { "GivePowerUpsStateSave", "CurrentMultiballsSave", "CurrentGhostballsSave", "CurrentShieldballsSave", "CurrentBallSplosionsSave", "CurrentQuarkMagnetsSave", "CurrentHintsSave" })
+			Assert.Equal(key == "GivePowerUpsStateSave" ? 1 : 5, Pref(key));
+
+		PlayerPrefs.SetInt("CurrentHintsSave", 3);
+		PlayerPrefs.SetInt("S1L2Save", 1);
+		Start();
+		Assert.Equal(12, MainGameManager.QuarkTotal);
+		Assert.Equal(3, MainGameManager.CurrentHints);
+		Assert.True(MainGameManager.Set1Level2UNLOCKED);
+		Assert.Equal("12", Text("TotalQuarksObject"));
+	}
+}
