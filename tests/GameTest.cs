@@ -28,6 +28,12 @@ public abstract class GameTest : IDisposable
 		Player.Start(scene);
 	}
 
+	protected static void Saved(string key, int value)
+	{
+		PlayerPrefs.SetInt("GivePowerUpsStateSave", 1);
+		PlayerPrefs.SetInt(key, value);
+	}
+
 	protected void Do(params string[] lines) { foreach (string line in lines) Player.Do(line); }
 
 	protected static GameObject Find(string name) { return Player.Find(name); }

@@ -599,6 +599,10 @@ public class ShopItems : MonoBehaviour
 
 	public virtual void Buy20Quarks()
 	{
+		MainGameManager mainGameManager = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
+		MainGameManager.QuarkTotal += 20;
+		base.gameObject.SendMessage("UpdateQuarksAmountStore");
+		((Component)mainGameManager).gameObject.SendMessage("UpdateQuarkSave");
 	}
 
 	public virtual void Buy75Quarks()

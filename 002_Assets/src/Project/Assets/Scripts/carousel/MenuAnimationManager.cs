@@ -863,7 +863,7 @@ StageTitleAnim.animation["Down"].normalizedTime = 1;
 	
 	public void MoreGamesPopUp()
 	{
-		
+		contentRequesterGameObjectPopUp.SendMessage("RequestPlayHavenContent");
 	}
 
 	
