@@ -49,7 +49,7 @@ public static class Player
 
 	static void Show()
 	{
-		Console.WriteLine("level " + Application.loadedLevelName);
+		Console.WriteLine("level " + Application.loadedLevelName + " timeScale=" + Time.timeScale);
 		Console.WriteLine("prefs " + string.Join(" ", PlayerPrefs.values == null ? new string[0] : PlayerPrefs.values.Select(p => p.Key + "=" + p.Value)));
 		foreach (GameObject g in Engine.Live())
 		{

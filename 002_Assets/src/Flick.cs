@@ -47,6 +47,10 @@ public class Flick : MonoBehaviour
 		Gesture.onSwipingE += OnSwiping;
 	}
 	
+	public void CanFlick(bool canFlick){
+		flick = canFlick;
+	}
+	
 	public void OnSwiping(SwipeInfo sw){
 	
 	}
