@@ -10,6 +10,8 @@ public static class Scenes
 	public static Action Builder(string name)
 	{
 		if (name == "TitleMenuScene") return Title;
+		if (name == "TitleMenu") return TitleMenu;
+		if (name == "LevelSelectMenu") return () => Fill(Make("LevelSelectMenu", typeof(LevelSelectMenu)));
 		if (Regex.IsMatch(name, "^(10|[1-9])-(10|[1-9])$")) return () => Level(name);
 		return null;
 	}
@@ -65,6 +67,14 @@ public static class Scenes
 		Fill(menu, "MainGM");
 		Hide("ObjectDescription|Buybutton|Closebutton|DiscriptionBackground|Description|TextBody|TextHeader|ItemPrice|ItemImage|ItemText|CreditsObject|CreditsCloseButton|S\\d+L\\d+Unlocked|Set\\d+(Unlocked|Buy|Amount)");
 		Make("Music", typeof(DontDestroy), typeof(AudioSource));
+	}
+
+	static void TitleMenu()
+	{
+		Make("MainGameManager", typeof(MainGameManager));
+		GameObject menu = Make("TitleMenu", typeof(TitleMenu));
+		menu.GetComponent<TitleMenu>().LoadLevel = "LevelSelectMenu";
+		Fill(menu);
 	}
 
 	static void Level(string name)

@@ -508,7 +508,7 @@ public class LevelSelectMenu : MonoBehaviour
 
 				BackgroundTexture = LoadingScreenTexture;
 				ShowLevel1 = false;
-				Application.LoadLevel("1");
+				Application.LoadLevel("1-1");
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle1Button);
 			
