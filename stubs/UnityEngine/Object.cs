@@ -102,7 +102,7 @@ namespace UnityEngine
 		public void StartCoroutine(IEnumerator routine) { Engine.StartCoroutine(this, routine); }
 	}
 
-	public enum Space { World, Self }
+	public enum Space { World }
 
 	public class Transform : Component, IEnumerable
 	{
@@ -126,7 +126,7 @@ namespace UnityEngine
 		public Transform Find(string name) { return children.FirstOrDefault(c => c.name == name); }
 		public bool IsChildOf(Transform other) { for (Transform t = this; t != null; t = t.parentTransform) if (ReferenceEquals(t, other)) return true; return false; }
 		public void DetachChildren() { foreach (Transform c in children.ToArray()) c.parent = null; }
-		public void Rotate(Vector3 eulerAngles, Space relativeTo) { rotation = relativeTo == Space.World ? Quaternion.Euler(eulerAngles) * rotation : rotation * Quaternion.Euler(eulerAngles); }
+		public void Rotate(Vector3 eulerAngles, Space relativeTo) { rotation = Quaternion.Euler(eulerAngles) * rotation; }
 		public Vector3 TransformPoint(Vector3 p) { return position + rotation * new Vector3(p.x * localScale.x, p.y * localScale.y, p.z * localScale.z); }
 		public IEnumerator GetEnumerator() { return children.ToList().GetEnumerator(); }
 	}
