@@ -154,6 +154,12 @@ public class LevelTests : GameTest
 		Flick();
 		Do("enter Proton(Clone) GoalP", "enter AntiProton(Clone) GoalAntiP");
 		Assert.Equal(1, Pref("AttemptsS1L9Save"));
+		Do("load 5-10", "wait 0.1");
+		Flick();
+		Do("enter Proton(Clone) GoalP", "enter AntiProton(Clone) GoalAntiP");
+		Start();
+		Do("wait 0.5");
+		Assert.True(Active("Set6Buy"));
 	}
 
 	[Fact]

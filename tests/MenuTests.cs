@@ -30,7 +30,7 @@ public class MenuTests : GameTest
 		Assert.Contains("Level2LockedTexture", Drawn());
 		Get<LevelSelectMenu>("LevelSelectMenu").Level3 = true;
 		Click("Level 3", "Puzzle 1");
-		Assert.Equal("1-1", Application.loadedLevelName);
+		Assert.Equal("3-1", Application.loadedLevelName);
 		Do("swipe 480 120 0 1 800");
 		Assert.Equal("1", Text("TotalFlicksObject"));
 		Assert.DoesNotContain("error", log.ToString());
@@ -50,5 +50,9 @@ public class MenuTests : GameTest
 		Assert.Contains("Level1Puzzle3Available", Drawn());
 		Click("Puzzle 3");
 		Assert.Equal("1-3", Application.loadedLevelName);
+		Do("load LevelSelectMenu");
+		Get<LevelSelectMenu>("LevelSelectMenu").Level1Puzzle5 = true;
+		Click("Level 1", "Puzzle 5");
+		Assert.Equal("1-5", Application.loadedLevelName);
 	}
 }

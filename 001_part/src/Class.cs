@@ -2846,6 +2846,8 @@ public class MainGameManager : MonoBehaviour
 				
 				//Sets must be bought!
 				Set6BuyUNLOCKED = true;
+				S6BuyState = 1;
+				PlayerPrefs.SetInt("S6BuySave", S6BuyState);
 				
 				
 			}		
@@ -3029,6 +3031,8 @@ public class MainGameManager : MonoBehaviour
 				
 				//Sets must be bought!
 				Set7BuyUNLOCKED = true;
+				S7BuyState = 1;
+				PlayerPrefs.SetInt("S7BuySave", S7BuyState);
 			}		
 			
 			
@@ -3211,6 +3215,8 @@ public class MainGameManager : MonoBehaviour
 				
 				//Sets must be bought!
 				Set8BuyUNLOCKED = true;
+				S8BuyState = 1;
+				PlayerPrefs.SetInt("S8BuySave", S8BuyState);
 				
 				
 			}		
@@ -3394,6 +3400,8 @@ public class MainGameManager : MonoBehaviour
 				
 				//Sets must be bought!
 				Set9BuyUNLOCKED = true;
+				S9BuyState = 1;
+				PlayerPrefs.SetInt("S9BuySave", S9BuyState);
 				
 				
 			}		
@@ -3577,6 +3585,8 @@ public class MainGameManager : MonoBehaviour
 				
 				//Sets must be bought!
 				Set10BuyUNLOCKED = true;
+				S10BuyState = 1;
+				PlayerPrefs.SetInt("S10BuySave", S10BuyState);
 				
 				
 			}		

@@ -418,7 +418,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("1-5");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level1Puzzle5Button);
 			}
@@ -438,7 +438,7 @@ public class LevelSelectMenu : MonoBehaviour
 			{
 				BackgroundTexture = LoadingScreenTexture;
 				ShowLevel1 = false;
-				Application.LoadLevel("1-1");
+				Application.LoadLevel("2-1");
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle1Button);
 			
@@ -450,7 +450,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("2-2");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle2Button);
 			}
@@ -463,7 +463,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("2-3");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle3Button);
 			}
@@ -476,7 +476,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("2-4");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle4Button);
 			}
@@ -489,7 +489,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("2-5");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle5Button);
 			}
@@ -508,7 +508,7 @@ public class LevelSelectMenu : MonoBehaviour
 
 				BackgroundTexture = LoadingScreenTexture;
 				ShowLevel1 = false;
-				Application.LoadLevel("1-1");
+				Application.LoadLevel("3-1");
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle1Button);
 			
@@ -520,7 +520,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("3-2");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle2Button);
 			}
@@ -533,7 +533,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("3-3");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle3Button);
 			}
@@ -546,7 +546,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("3-4");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle4Button);
 			}
@@ -559,7 +559,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("3-5");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle5Button);
 			}
@@ -577,7 +577,7 @@ public class LevelSelectMenu : MonoBehaviour
 			{
 				BackgroundTexture = LoadingScreenTexture;
 				ShowLevel1 = false;
-				Application.LoadLevel("1-1");
+				Application.LoadLevel("4-1");
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle1Button);
 			
@@ -589,7 +589,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("4-2");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle2Button);
 			}
@@ -602,7 +602,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("4-3");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle3Button);
 			}
@@ -615,7 +615,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("4-4");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle4Button);
 			}
@@ -628,7 +628,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("4-5");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle5Button);
 			}
@@ -646,7 +646,7 @@ public class LevelSelectMenu : MonoBehaviour
 			{
 				BackgroundTexture = LoadingScreenTexture;
 				ShowLevel1 = false;
-				Application.LoadLevel("1-1");
+				Application.LoadLevel("5-1");
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle1Button);
 			
@@ -658,7 +658,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("5-2");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle2Button);
 			}
@@ -671,7 +671,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("5-3");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle3Button);
 			}
@@ -684,7 +684,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("5-4");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle4Button);
 			}
@@ -697,7 +697,7 @@ public class LevelSelectMenu : MonoBehaviour
 				{
 					BackgroundTexture = LoadingScreenTexture;
 					ShowLevel1 = false;
-					Application.LoadLevel("1-1");
+					Application.LoadLevel("5-5");
 				}
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle5Button);
 			}
