@@ -37,8 +37,7 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void FixedUpdate ()
 	{
-		var stamp_3 = true;
-		if (((this.Goal1 && this.Goal2) == stamp_3)) {
+		if (this.Goal1 && this.Goal2) {
 			this.GameMenu.SendMessage("WinGame");
 			Debug.Log("Both goals");
 			this.ProtonGoalObjet.SendMessage("WinTimer", SendMessageOptions.DontRequireReceiver);
@@ -50,14 +49,13 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void FindBalls ()
 	{
-		foreach (GameObject movingBumper_0 in this.MovingBumpersObject)
+		foreach (GameObject movingBumper in this.MovingBumpersObject)
 		{
-			movingBumper_0.SendMessage("TurnOnCollision");
+			movingBumper.SendMessage("TurnOnCollision");
 		}
 		this.FlickControl.SendMessage("CanFlick", false);
 		this.Proton = GameObject.Find("Proton(Clone)");
 		this.AntiProton = GameObject.Find("AntiProton(Clone)");
-		GameObject[] QuarkArray2 = GameObject.FindGameObjectsWithTag("Quark");
 		if ((Proton != null) && (AntiProton != null)) {
 			this.BallsInScene = true;
 		}
@@ -65,11 +63,7 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void Multiball ()
 	{
-		var stamp_4 = true;
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(MainGM.GetComponent("MainGameManager")));
-		if (((this.BallsInScene == stamp_4) && (MainGameManager.CurrentMultiballs >= 1))) {
+		if (this.BallsInScene && MainGameManager.CurrentMultiballs >= 1) {
 			this.MainGM.SendMessage("MultiballUsed");
 			this.Proton.SendMessage("Multiball");
 			this.AntiProton.SendMessage("Multiball");
@@ -80,19 +74,15 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void Ghostball ()
 	{
-		var stamp_5 = true;
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(MainGM.GetComponent("MainGameManager")));
-		if (((this.BallsInScene == stamp_5) && (MainGameManager.CurrentGhostballs >= 1))) {
+		if (this.BallsInScene && MainGameManager.CurrentGhostballs >= 1) {
 			this.MainGM.SendMessage("GhostballUsed");
 			this.Proton.SendMessage("Ghostball");
 			this.AntiProton.SendMessage("Ghostball");
-			GameObject[] OtherBumperArray3;
-			OtherBumperArray3 = GameObject.FindGameObjectsWithTag("OtherBumpers");
-			foreach (GameObject otherBumper_1 in OtherBumperArray3)
+			GameObject[] OtherBumperArray;
+			OtherBumperArray = GameObject.FindGameObjectsWithTag("OtherBumpers");
+			foreach (GameObject otherBumper in OtherBumperArray)
 			{
-				otherBumper_1.SendMessage("GhostballFIX");
+				otherBumper.SendMessage("GhostballFIX");
 			}
 			this.GameMenu.SendMessage("UpdateGhostballsAmount");
 		}
@@ -101,11 +91,7 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void Shieldball ()
 	{
-		var stamp_6 = true;
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(MainGM.GetComponent("MainGameManager")));
-		if (((this.BallsInScene == stamp_6) && (MainGameManager.CurrentShieldballs >= 1))) {
+		if (this.BallsInScene && MainGameManager.CurrentShieldballs >= 1) {
 			this.MainGM.SendMessage("ShieldballUsed");
 			this.Proton.SendMessage("Shieldball");
 			this.AntiProton.SendMessage("Shieldball");
@@ -116,11 +102,7 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void BallSplosion ()
 	{
-		var stamp_7 = true;
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(MainGM.GetComponent("MainGameManager")));
-		if (((this.BallsInScene == stamp_7) && (MainGameManager.CurrentBallSplosions >= 1))) {
+		if (this.BallsInScene && MainGameManager.CurrentBallSplosions >= 1) {
 			this.MainGM.SendMessage("BallSplosionUsed");
 			this.Proton.SendMessage("BallSplosion");
 			this.AntiProton.SendMessage("BallSplosion");
@@ -131,17 +113,13 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void QuarkMagnet ()
 	{
-		var stamp_8 = true;
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(MainGM.GetComponent("MainGameManager")));
-		if (((this.BallsInScene == stamp_8) && (MainGameManager.CurrentQuarkMagnets >= 1))) {
+		if (this.BallsInScene && MainGameManager.CurrentQuarkMagnets >= 1) {
 			this.MainGM.SendMessage("QuarkMagnetUsed");
-			GameObject[] QuarkArray2;
-			QuarkArray2 = GameObject.FindGameObjectsWithTag("Quark");
-			foreach (GameObject quark_2 in QuarkArray2)
+			GameObject[] QuarkArray;
+			QuarkArray = GameObject.FindGameObjectsWithTag("Quark");
+			foreach (GameObject quark in QuarkArray)
 			{
-				quark_2.SendMessage("QuarkMagnet");
+				quark.SendMessage("QuarkMagnet");
 			}
 			this.Proton.SendMessage("QuarkMagnet");
 			this.AntiProton.SendMessage("QuarkMagnet");
@@ -152,10 +130,7 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void Hint ()
 	{
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(MainGM.GetComponent("MainGameManager")));
-		if ((MainGameManager.CurrentHints >= 1)) {
+		if (MainGameManager.CurrentHints >= 1) {
 			this.MainGM.SendMessage("HintUsed");
 			this.HintArrow.SendMessage("Hint");
 			this.GameMenu.SendMessage("UpdateHintsAmount");
@@ -164,8 +139,7 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void ProtonWin (bool Pwin)
 	{
-		var stamp_9 = true;
-		if ((Pwin == stamp_9)) {
+		if (Pwin) {
 			this.Goal1 = true;
 		}
 		if (Pwin == false) {
@@ -175,8 +149,7 @@ public class GameManager : MonoBehaviour
 	
 	virtual public void AntiProtonWin (bool APwin)
 	{
-		var stamp_10 = true;
-		if ((APwin == stamp_10)) {
+		if (APwin) {
 			this.Goal2 = true;
 		}
 		if (APwin == false) {

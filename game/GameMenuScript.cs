@@ -9,7 +9,7 @@ public class GameMenuScript : MonoBehaviour
 	{
 		Time.timeScale = 1;
 		this.LevelGM = GameObject.Find("GM");
-		if ((MainGM == null)) {
+		if (MainGM == null) {
 			this.MainGM = GameObject.Find("MainGameManager");
 		}
 	}
@@ -26,30 +26,27 @@ public class GameMenuScript : MonoBehaviour
 		this.QuarkOMeter.animation["Down"].speed = 1;
 		this.QuarkOMeter.animation.Play();
 		
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.MainGM.gameObject.GetComponent("MainGameManager")));
-		if ((MainGameManager.CurrentMultiballs >= 1)) {
+		if (MainGameManager.CurrentMultiballs >= 1) {
 			this.BallMultiply.animation["Right"].speed = 1;
 			this.BallMultiply.animation.Play();
 		}
-		if ((MainGameManager.CurrentShieldballs >= 1)) {
+		if (MainGameManager.CurrentShieldballs >= 1) {
 			this.BallBounce.animation["Right"].speed = 1;
 			this.BallBounce.animation.Play();
 		}
-		if ((MainGameManager.CurrentGhostballs >= 1)) {
+		if (MainGameManager.CurrentGhostballs >= 1) {
 			this.BallGhost.animation["Right"].speed = 1;
 			this.BallGhost.animation.Play();
 		}
-		if ((MainGameManager.CurrentBallSplosions >= 1)) {
+		if (MainGameManager.CurrentBallSplosions >= 1) {
 			this.BallScater.animation["Right"].speed = 1;
 			this.BallScater.animation.Play();
 		}
-		if ((MainGameManager.CurrentQuarkMagnets >= 1)) {
+		if (MainGameManager.CurrentQuarkMagnets >= 1) {
 			this.BallQuarkMagnet.animation["Right"].speed = 1;
 			this.BallQuarkMagnet.animation.Play();
 		}
-		if ((MainGameManager.CurrentHints >= 1)) {
+		if (MainGameManager.CurrentHints >= 1) {
 			this.BallHint.animation["Right"].speed = 1;
 			this.BallHint.animation.Play();
 		}
@@ -116,9 +113,6 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public void UpdateQuarksAmount ()
 	{
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.LevelGM.gameObject.GetComponent("MainGameManager")));
 		this.CurrentQuarkTotal = MainGameManager.QuarkTotal; //Total Quarks amount
 		
 		this.TotalQuarksNumber.text = (this.CurrentQuarkTotal).ToString();
@@ -127,9 +121,6 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public void UpdateCurrentFlickAmount ()
 	{
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.LevelGM.gameObject.GetComponent("MainGameManager")));
 		this.CurrentFlickTotal = MainGameManager.CurrentAttempts;
 		
 		this.TotalFlicksNumber.text = (this.CurrentFlickTotal).ToString();
@@ -140,9 +131,6 @@ public class GameMenuScript : MonoBehaviour
 	{
 		//Called by WinGame()
 		
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.LevelGM.gameObject.GetComponent("MainGameManager")));
 		this.BestAttemptTotal = MainGameManager.CurrentBestAttenpt;
 		
 		this.BestAttemptNumber.text = (this.BestAttemptTotal).ToString();
@@ -153,9 +141,6 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public void UpdateMultiBallAmount ()
 	{
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.LevelGM.gameObject.GetComponent("MainGameManager"))); 
 		this.BallMultiplyTotal = MainGameManager.CurrentMultiballs;
 		
 		this.BallMultiplyNumberText.text = (this.BallMultiplyTotal).ToString();
@@ -164,9 +149,6 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public void UpdateGhostballsAmount ()
 	{
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.LevelGM.gameObject.GetComponent("MainGameManager"))); 
 		this.GhostballsTotal = MainGameManager.CurrentGhostballs;
 		
 		this.GhostballsNumberText.text = (this.GhostballsTotal).ToString();
@@ -175,9 +157,6 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public void UpdateShieldballsAmount ()
 	{
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.LevelGM.gameObject.GetComponent("MainGameManager"))); 
 		this.ShieldballsTotal = MainGameManager.CurrentShieldballs;
 		
 		this.ShieldballsNumberText.text = (this.ShieldballsTotal).ToString();
@@ -186,9 +165,6 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public void UpdateBallSplosionsAmount ()
 	{
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.LevelGM.gameObject.GetComponent("MainGameManager"))); 
 		this.BallSplosionsTotal = MainGameManager.CurrentBallSplosions;
 		
 		this.BallSplosionsNumberText.text = (this.BallSplosionsTotal).ToString();
@@ -197,9 +173,6 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public void UpdateQuarkMagnetsAmount ()
 	{
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.LevelGM.gameObject.GetComponent("MainGameManager"))); 
 		this.QuarkMagnetsTotal = MainGameManager.CurrentQuarkMagnets;
 		
 		this.QuarkMagnetsNumberText.text = (this.QuarkMagnetsTotal).ToString();
@@ -208,9 +181,6 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public void UpdateHintsAmount ()
 	{
-		MainGameManager MGM = null;
-		
-		MGM = ((MainGameManager)(this.LevelGM.gameObject.GetComponent("MainGameManager"))); 
 		this.HintsTotal = MainGameManager.CurrentHints;
 		
 		this.HintsNumberText.text = (this.HintsTotal).ToString();
@@ -221,10 +191,7 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public void WinGame ()
 	{
-		MainGameManager AdsGO = null;
-		
-		AdsGO = ((MainGameManager)(this.MainGM.gameObject.GetComponent("MainGameManager")));
-		AdsGO.gameObject.SendMessage("RevmobPopUpAdCall");
+		this.MainGM.SendMessage("RevmobPopUpAdCall");
 		
 		Time.timeScale = 1;
 		
@@ -269,10 +236,7 @@ public class GameMenuScript : MonoBehaviour
 	
 	virtual public IEnumerator PauseGame ()
 	{
-		MainGameManager AdsGO = null;
-		
-		AdsGO = ((MainGameManager)(this.MainGM.gameObject.GetComponent("MainGameManager")));
-		AdsGO.gameObject.SendMessage("PlayhavenPopUpAdCall");
+		this.MainGM.SendMessage("PlayhavenPopUpAdCall");
 		
 		this.audio.clip = this.ButtonSound2;
 		this.audio.Play();
