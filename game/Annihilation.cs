@@ -37,9 +37,8 @@ public void ApplyDamage(float damage)
 		
 	public void Multiball()
     {
-		var MultiballUpgradeOn = true;
-		MainGameManager MainGameManage = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
-		if (MainGameManage.MultiballUpgrade == MultiballUpgradeOn)
+		MainGameManager mainGameManager = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
+		if (mainGameManager.MultiballUpgrade)
 		{
 			if( MultiballUpgradePrefab ) 
 			Instantiate(MultiballUpgradePrefab, transform.position, transform.rotation); 
@@ -54,10 +53,9 @@ public void ApplyDamage(float damage)
 	
 	public void Ghostball()
     {
-		var GhostballUpgradeOn = true;
 		health = 20;
-		MainGameManager MainGameManage = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
-		if (MainGameManage.GhostballUpgrade == GhostballUpgradeOn)
+		MainGameManager mainGameManager = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
+		if (mainGameManager.GhostballUpgrade)
 		{
 			health = 60;
 		}
@@ -85,9 +83,8 @@ public void ApplyDamage(float damage)
 	
 		public void Shieldball()
     {
-		var ShieldballUpgradeOn = true;
-		MainGameManager MainGameManag = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
-		if (MainGameManag.ShieldballUpgrade == ShieldballUpgradeOn)
+		MainGameManager mainGameManager = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
+		if (mainGameManager.ShieldballUpgrade)
 		{
 			health += 100;
 		}
@@ -101,10 +98,9 @@ public void ApplyDamage(float damage)
 	
 	public void BallSplosion()
     {
-		var BallSplosionUpgradeOn = true;
-		MainGameManager BallSplosionUpgrades = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
+		MainGameManager mainGameManager = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
 		Time.timeScale = 0.3f;
-		if (BallSplosionUpgrades.BallSplosionUpgrade == BallSplosionUpgradeOn)
+		if (mainGameManager.BallSplosionUpgrade)
 		{
 			if( BallSplosionUpgradePrefab ) 
 			Instantiate(BallSplosionUpgradePrefab, transform.position, transform.rotation);

@@ -79,9 +79,8 @@ public class Flick : MonoBehaviour
 	{
 		var ray = Camera.main.ScreenPointToRay(sw.startPoint);
 		RaycastHit hit;
-		var flickboolean = true;
 		
-		if ( flick == flickboolean)
+		if (flick)
 		{
 		if (Physics.Raycast (ray, out hit, Mathf.Infinity) && hit.transform == source)
 		{

@@ -149,130 +149,128 @@ public class LevelSelectMenu : MonoBehaviour
 	
 	public void Update()
 	{
-		bool x = true;
-		
-		if(Level2 == x)
+		if(Level2)
 			Level2ButtonTexture = Level2AvailableTexture;
 		if(Level2 != true)
 			Level2ButtonTexture = Level2LockedTexture;
 		
-		if(Level3 == x)
+		if(Level3)
 			Level3ButtonTexture = Level3AvailableTexture;
 		if(Level3 != true)
 			Level3ButtonTexture = Level3LockedTexture;
 		
-		if(Level4 == x)
+		if(Level4)
 			Level4ButtonTexture = Level4AvailableTexture;
 		if(Level4 != true)
 			Level4ButtonTexture = Level4LockedTexture;
 		
-		if(Level5 == x)
+		if(Level5)
 			Level5ButtonTexture = Level5AvailableTexture;
 		if(Level5 != true)
 			Level5ButtonTexture = Level5LockedTexture;
 		
 		
-		if(ShowLevel1 == x)
+		if(ShowLevel1)
 			Level1Puzzle1Button = Level1Puzzle1Available;
 		if(ShowLevel1 != true)
 			Level1Puzzle1Button = Level1Puzzle1Available;
-		if(Level1Puzzle2 == x)
+		if(Level1Puzzle2)
 			Level1Puzzle2Button = Level1Puzzle2Available;
 		if(Level1Puzzle2 != true)
 			Level1Puzzle2Button = Level1Puzzle2Locked;
-		if(Level1Puzzle3 == x)
+		if(Level1Puzzle3)
 			Level1Puzzle3Button = Level1Puzzle3Available;
 		if(Level1Puzzle3 != true)
 			Level1Puzzle3Button = Level1Puzzle3Locked;
-		if(Level1Puzzle4 == x)
+		if(Level1Puzzle4)
 			Level1Puzzle4Button = Level1Puzzle4Available;
 		if(Level1Puzzle4 != true)
 			Level1Puzzle4Button = Level1Puzzle4Locked;
-		if(Level1Puzzle5 == x)
+		if(Level1Puzzle5)
 			Level1Puzzle5Button = Level1Puzzle5Available;
 		if(Level1Puzzle5 != true)
 			Level1Puzzle5Button = Level1Puzzle5Locked;
 
-		if(ShowLevel2 == x)
+		if(ShowLevel2)
 			Level2Puzzle1Button = Level2Puzzle1Available;
 		if(ShowLevel2 != true)
 			Level2Puzzle1Button = Level2Puzzle1Available;
-		if(Level2Puzzle2 == x)
+		if(Level2Puzzle2)
 			Level2Puzzle2Button = Level2Puzzle2Available;
 		if(Level2Puzzle2 != true)
 			Level2Puzzle2Button = Level2Puzzle2Locked;
-		if(Level2Puzzle3 == x)
+		if(Level2Puzzle3)
 			Level2Puzzle3Button = Level2Puzzle3Available;
 		if(Level2Puzzle3 != true)
 			Level2Puzzle3Button = Level2Puzzle3Locked;
-		if(Level2Puzzle4 == x)
+		if(Level2Puzzle4)
 			Level2Puzzle4Button = Level2Puzzle4Available;
 		if(Level2Puzzle4 != true)
 			Level2Puzzle4Button = Level2Puzzle4Locked;
-		if(Level2Puzzle5 == x)
+		if(Level2Puzzle5)
 			Level2Puzzle5Button = Level2Puzzle5Available;
 		if(Level2Puzzle5 != true)
 			Level2Puzzle5Button = Level2Puzzle5Locked;
 		
-		if(ShowLevel3 == x)
+		if(ShowLevel3)
 			Level3Puzzle1Button = Level3Puzzle1Available;
 		if(ShowLevel3 != true)
 			Level3Puzzle1Button = Level3Puzzle1Available;
-		if(Level3Puzzle2 == x)
+		if(Level3Puzzle2)
 			Level3Puzzle2Button = Level3Puzzle2Available;
 		if(Level3Puzzle2 != true)
 			Level3Puzzle2Button = Level3Puzzle2Locked;
-		if(Level3Puzzle3 == x)
+		if(Level3Puzzle3)
 			Level3Puzzle3Button = Level3Puzzle3Available;
 		if(Level3Puzzle3 != true)
 			Level3Puzzle3Button = Level3Puzzle3Locked;
-		if(Level3Puzzle4 == x)
+		if(Level3Puzzle4)
 			Level3Puzzle4Button = Level3Puzzle4Available;
 		if(Level3Puzzle4 != true)
 			Level3Puzzle4Button = Level3Puzzle4Locked;
-		if(Level3Puzzle5 == x)
+		if(Level3Puzzle5)
 			Level3Puzzle5Button = Level3Puzzle5Available;
 		if(Level3Puzzle5 != true)
 			Level3Puzzle5Button = Level3Puzzle5Locked;
 		
-		if(ShowLevel4 == x)
+		if(ShowLevel4)
 			Level4Puzzle1Button = Level4Puzzle1Available;
 		if(ShowLevel4 != true)
 			Level4Puzzle1Button = Level4Puzzle1Available;
-		if(Level4Puzzle2 == x)
+		if(Level4Puzzle2)
 			Level4Puzzle2Button = Level4Puzzle2Available;
 		if(Level4Puzzle2 != true)
 			Level4Puzzle2Button = Level4Puzzle2Locked;
-		if(Level4Puzzle3 == x)
+		if(Level4Puzzle3)
 			Level4Puzzle3Button = Level4Puzzle3Available;
 		if(Level4Puzzle3 != true)
 			Level4Puzzle3Button = Level4Puzzle3Locked;
-		if(Level4Puzzle4 == x)
+		if(Level4Puzzle4)
 			Level4Puzzle4Button = Level4Puzzle4Available;
 		if(Level4Puzzle4 != true)
 			Level4Puzzle4Button = Level4Puzzle4Locked;
-		if(Level4Puzzle5 == x)
+		if(Level4Puzzle5)
 			Level4Puzzle5Button = Level4Puzzle5Available;
 		if(Level4Puzzle5 != true)
 			Level4Puzzle5Button = Level4Puzzle5Locked;
 		
-		if(ShowLevel5 == x)
+		if(ShowLevel5)
 			Level5Puzzle1Button = Level5Puzzle1Available;
 		if(ShowLevel5 != true)
 			Level5Puzzle1Button = Level5Puzzle1Available;
-		if(Level5Puzzle2 == x)
+		if(Level5Puzzle2)
 			Level5Puzzle2Button = Level5Puzzle2Available;
 		if(Level5Puzzle2 != true)
 			Level5Puzzle2Button = Level5Puzzle2Locked;
-		if(Level5Puzzle3 == x)
+		if(Level5Puzzle3)
 			Level5Puzzle3Button = Level5Puzzle3Available;
 		if(Level5Puzzle3 != true)
 			Level5Puzzle3Button = Level5Puzzle3Locked;
-		if(Level5Puzzle4 == x)
+		if(Level5Puzzle4)
 			Level5Puzzle4Button = Level5Puzzle4Available;
 		if(Level5Puzzle4 != true)
 			Level5Puzzle4Button = Level5Puzzle4Locked;
-		if(Level5Puzzle5 == x)
+		if(Level5Puzzle5)
 			Level5Puzzle5Button = Level5Puzzle5Available;
 		if(Level5Puzzle5 != true)
 			Level5Puzzle5Button = Level5Puzzle5Locked;
@@ -281,13 +279,11 @@ public class LevelSelectMenu : MonoBehaviour
 	
 	public void OnGUI ()
 	{
-		bool x = true;
-		
 		GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), BackgroundTexture);
 		
-		if(ShowLevels == x)
+		if(ShowLevels)
 		{
-			if(Level1 == x)
+			if(Level1)
 			{
 				if(GUI.Button(new Rect(Screen.width/20, Screen.height/5, Screen.width/4, Screen.height/3), "Level 1"))
 				{
@@ -298,9 +294,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/4, Screen.height/3), Level1ButtonTexture);
 			}
 			
-			if(Level2 != x)
+			if(Level2 != true)
 				GUI.DrawTexture(new Rect(Screen.width/2.65f, Screen.height/5, Screen.width/4, Screen.height/3), Level2ButtonTexture);
-			if(Level2 == x)
+			if(Level2)
 			{
 				if(GUI.Button(new Rect(Screen.width/2.65f, Screen.height/5, Screen.width/4, Screen.height/3), "Level 2"))
 				{
@@ -312,9 +308,9 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 			
 			
-			if(Level3 != x)
+			if(Level3 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.43f, Screen.height/5, Screen.width/4, Screen.height/3), Level3ButtonTexture);
-			if(Level3 == x)
+			if(Level3)
 			{
 				if (GUI.Button(new Rect(Screen.width/1.43f, Screen.height/5, Screen.width/4, Screen.height/3), "Level 3"))
 				{
@@ -326,9 +322,9 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 			
 			
-			if(Level4 != x)
+			if(Level4 != true)
 				GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/1.7f, Screen.width/4, Screen.height/3), Level4ButtonTexture);
-			if(Level4 == x)
+			if(Level4)
 			{
 				if(GUI.Button(new Rect(Screen.width/20, Screen.height/1.7f, Screen.width/4, Screen.height/3), "Level 4"))
 				{
@@ -339,9 +335,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/1.7f, Screen.width/4, Screen.height/3), Level4ButtonTexture);
 			}
 			
-			if(Level5 != x)
+			if(Level5 != true)
 				GUI.DrawTexture(new Rect(Screen.width/2.65f, Screen.height/1.7f, Screen.width/4, Screen.height/3), Level5ButtonTexture);
-			if(Level5 == x)
+			if(Level5)
 			{
 				if(GUI.Button(new Rect(Screen.width/2.65f, Screen.height/1.7f, Screen.width/4, Screen.height/3), "Level 5"))
 				{
@@ -355,7 +351,7 @@ public class LevelSelectMenu : MonoBehaviour
 			GUI.DrawTexture(new Rect(Screen.width/1.43f, Screen.height/1.7f, Screen.width/4, Screen.height/3), MoreSoonButtonTexture);
 		}
 		
-		if(ShowLevel1 == x)
+		if(ShowLevel1)
 		{
 			if(GUI.Button(new Rect(Screen.width/20, Screen.height/35, Screen.width/5, Screen.height/10), "Back"))
 			{
@@ -371,9 +367,9 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level1Puzzle1Button);
 			
-			if(Level1Puzzle2 != x)
+			if(Level1Puzzle2 != true)
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level1Puzzle2Button);
-			if(Level1Puzzle2 == x)
+			if(Level1Puzzle2)
 			{
 				if(GUI.Button(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 2"))
 				{
@@ -384,9 +380,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level1Puzzle2Button);
 			}
 			
-			if(Level1Puzzle3 != x)
+			if(Level1Puzzle3 != true)
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level1Puzzle3Button);
-			if(Level1Puzzle3 == x)
+			if(Level1Puzzle3)
 			{
 				if(GUI.Button(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 3"))
 				{
@@ -397,9 +393,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level1Puzzle3Button);
 			}
 			
-			if(Level1Puzzle4 != x)
+			if(Level1Puzzle4 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level1Puzzle4Button);
-			if(Level1Puzzle4 == x)
+			if(Level1Puzzle4)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 4"))
 				{
@@ -410,9 +406,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level1Puzzle4Button);
 			}
 			
-			if(Level1Puzzle5 != x)
+			if(Level1Puzzle5 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level1Puzzle5Button);
-			if(Level1Puzzle5 == x)
+			if(Level1Puzzle5)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 5"))
 				{
@@ -426,7 +422,7 @@ public class LevelSelectMenu : MonoBehaviour
 			
 		}
 		
-		if(ShowLevel2 == x)
+		if(ShowLevel2)
 		{
 			if(GUI.Button(new Rect(Screen.width/20, Screen.height/35, Screen.width/5, Screen.height/10), "Back"))
 			{
@@ -442,9 +438,9 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle1Button);
 			
-			if(Level2Puzzle2 != x)
+			if(Level2Puzzle2 != true)
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle2Button);
-			if(Level2Puzzle2 == x)
+			if(Level2Puzzle2)
 			{
 				if(GUI.Button(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 2"))
 				{
@@ -455,9 +451,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle2Button);
 			}
 			
-			if(Level2Puzzle3 != x)
+			if(Level2Puzzle3 != true)
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle3Button);
-			if(Level2Puzzle3 == x)
+			if(Level2Puzzle3)
 			{
 				if(GUI.Button(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 3"))
 				{
@@ -468,9 +464,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle3Button);
 			}
 			
-			if(Level2Puzzle4 != x)
+			if(Level2Puzzle4 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle4Button);
-			if(Level2Puzzle4 == x)
+			if(Level2Puzzle4)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 4"))
 				{
@@ -481,9 +477,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle4Button);
 			}
 			
-			if(Level2Puzzle5 != x)
+			if(Level2Puzzle5 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level2Puzzle5Button);
-			if(Level2Puzzle5 == x)
+			if(Level2Puzzle5)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 5"))
 				{
@@ -495,7 +491,7 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 		}
 		
-		if(ShowLevel3 == x)
+		if(ShowLevel3)
 		{
 			if(GUI.Button(new Rect(Screen.width/20, Screen.height/35, Screen.width/5, Screen.height/10), "Back"))
 			{
@@ -512,9 +508,9 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle1Button);
 			
-			if(Level3Puzzle2 != x)
+			if(Level3Puzzle2 != true)
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle2Button);
-			if(Level3Puzzle2 == x)
+			if(Level3Puzzle2)
 			{
 				if(GUI.Button(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 2"))
 				{
@@ -525,9 +521,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle2Button);
 			}
 			
-			if(Level3Puzzle3 != x)
+			if(Level3Puzzle3 != true)
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle3Button);
-			if(Level3Puzzle3 == x)
+			if(Level3Puzzle3)
 			{
 				if(GUI.Button(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 3"))
 				{
@@ -538,9 +534,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle3Button);
 			}
 			
-			if(Level3Puzzle4 != x)
+			if(Level3Puzzle4 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle4Button);
-			if(Level3Puzzle4 == x)
+			if(Level3Puzzle4)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 4"))
 				{
@@ -551,9 +547,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle4Button);
 			}
 			
-			if(Level3Puzzle5 != x)
+			if(Level3Puzzle5 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level3Puzzle5Button);
-			if(Level3Puzzle5 == x)
+			if(Level3Puzzle5)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 5"))
 				{
@@ -565,7 +561,7 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 		}
 		
-		if(ShowLevel4 == x)
+		if(ShowLevel4)
 		{
 			if(GUI.Button(new Rect(Screen.width/20, Screen.height/35, Screen.width/5, Screen.height/10), "Back"))
 			{
@@ -581,9 +577,9 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle1Button);
 			
-			if(Level4Puzzle2 != x)
+			if(Level4Puzzle2 != true)
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle2Button);
-			if(Level4Puzzle2 == x)
+			if(Level4Puzzle2)
 			{
 				if(GUI.Button(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 2"))
 				{
@@ -594,9 +590,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle2Button);
 			}
 			
-			if(Level4Puzzle3 != x)
+			if(Level4Puzzle3 != true)
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle3Button);
-			if(Level4Puzzle3 == x)
+			if(Level4Puzzle3)
 			{
 				if(GUI.Button(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 3"))
 				{
@@ -607,9 +603,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle3Button);
 			}
 			
-			if(Level4Puzzle4 != x)
+			if(Level4Puzzle4 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle4Button);
-			if(Level4Puzzle4 == x)
+			if(Level4Puzzle4)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 4"))
 				{
@@ -620,9 +616,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle4Button);
 			}
 			
-			if(Level4Puzzle5 != x)
+			if(Level4Puzzle5 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level4Puzzle5Button);
-			if(Level4Puzzle5 == x)
+			if(Level4Puzzle5)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 5"))
 				{
@@ -634,7 +630,7 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 		}
 		
-		if(ShowLevel5 == x)
+		if(ShowLevel5)
 		{
 			if(GUI.Button(new Rect(Screen.width/20, Screen.height/35, Screen.width/5, Screen.height/10), "Back"))
 			{
@@ -650,9 +646,9 @@ public class LevelSelectMenu : MonoBehaviour
 			}
 			GUI.DrawTexture(new Rect(Screen.width/20, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle1Button);
 			
-			if(Level5Puzzle2 != x)
+			if(Level5Puzzle2 != true)
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle2Button);
-			if(Level5Puzzle2 == x)
+			if(Level5Puzzle2)
 			{
 				if(GUI.Button(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 2"))
 				{
@@ -663,9 +659,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/4.2f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle2Button);
 			}
 			
-			if(Level5Puzzle3 != x)
+			if(Level5Puzzle3 != true)
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle3Button);
-			if(Level5Puzzle3 == x)
+			if(Level5Puzzle3)
 			{
 				if(GUI.Button(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 3"))
 				{
@@ -676,9 +672,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/2.35f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle3Button);
 			}
 			
-			if(Level5Puzzle4 != x)
+			if(Level5Puzzle4 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle4Button);
-			if(Level5Puzzle4 == x)
+			if(Level5Puzzle4)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 4"))
 				{
@@ -689,9 +685,9 @@ public class LevelSelectMenu : MonoBehaviour
 				GUI.DrawTexture(new Rect(Screen.width/1.63f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle4Button);
 			}
 			
-			if(Level5Puzzle5 != x)
+			if(Level5Puzzle5 != true)
 				GUI.DrawTexture(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), Level5Puzzle5Button);
-			if(Level5Puzzle5 == x)
+			if(Level5Puzzle5)
 			{
 				if(GUI.Button(new Rect(Screen.width/1.25f, Screen.height/5, Screen.width/7, Screen.height/1.5f), "Puzzle 5"))
 				{
