@@ -13,7 +13,7 @@ public class HintArrow : MonoBehaviour
 	virtual public IEnumerator Hint ()
 	{
 		if (this.HintQs) {
-			Transform hintClone = (Transform)Instantiate(this.HintQs, transform.position, transform.rotation);
+			Instantiate(this.HintQs, transform.position, transform.rotation);
 		}
 		this.renderer.enabled = true;
 		yield return new WaitForSeconds(5);

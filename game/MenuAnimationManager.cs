@@ -853,7 +853,6 @@ StageTitleAnim.animation["Down"].normalizedTime = 1;
 	
 	public void UpdateQuarksAmountStore()
 	{
-		MainGameManager mainGMS = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
 		CurrentQuarkTotal = MainGameManager.QuarkTotal;				
 		TotalQuarksNumber.text = CurrentQuarkTotal.ToString();
 		TotalQuarksNumber.Commit();

@@ -25,11 +25,11 @@ public class ProtonGoal : UnityEngine.MonoBehaviour
 
 	public virtual System.Collections.IEnumerator OnTriggerEnter( UnityEngine.Collider other )
 	{
-		UnityEngine.GameObject MainCamera = ((UnityEngine.GameObject)UnityEngine.GameObject.FindWithTag("MainCamera"));
-		if (other.gameObject.name == "Proton(Clone)" && (bool)Activated)
+		UnityEngine.GameObject MainCamera = UnityEngine.GameObject.FindWithTag("MainCamera");
+		if (other.gameObject.name == "Proton(Clone)" && Activated)
 		{
 			MainCamera.SendMessage("ColorTwitch", null, UnityEngine.SendMessageOptions.DontRequireReceiver);
-			UnityEngine.Transform dead = ((UnityEngine.Transform)(UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation));
+			UnityEngine.Transform dead = (UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation);
 			UnityEngine.Debug.Log("Proton Win");
 			GM.SendMessage("ProtonWin", true, UnityEngine.SendMessageOptions.DontRequireReceiver);
 			gameObject.collider.enabled = false;
@@ -43,10 +43,10 @@ public class ProtonGoal : UnityEngine.MonoBehaviour
 			AnimNumbers.active = false;
 			XNumber.active = true;
 		}
-		if (other.gameObject.name == "MultiBall1" && (bool)Activated)
+		if (other.gameObject.name == "MultiBall1" && Activated)
 		{
 			MainCamera.SendMessage("ColorTwitch", null, UnityEngine.SendMessageOptions.DontRequireReceiver);
-			UnityEngine.Transform dead1 = ((UnityEngine.Transform)(UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation));
+			UnityEngine.Transform dead1 = (UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation);
 			UnityEngine.Debug.Log("Proton Win");
 			GM.SendMessage("ProtonWin", true, UnityEngine.SendMessageOptions.DontRequireReceiver);
 			gameObject.collider.enabled = false;
@@ -60,10 +60,10 @@ public class ProtonGoal : UnityEngine.MonoBehaviour
 			AnimNumbers.active = false;
 			XNumber.active = true;
 		}
-		if (other.gameObject.name == "MultiBall2" && (bool)Activated)
+		if (other.gameObject.name == "MultiBall2" && Activated)
 		{
 			MainCamera.SendMessage("ColorTwitch", null, UnityEngine.SendMessageOptions.DontRequireReceiver);
-			UnityEngine.Transform dead2 = ((UnityEngine.Transform)(UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation));
+			UnityEngine.Transform dead2 = (UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation);
 			UnityEngine.Debug.Log("Proton Win");
 			GM.SendMessage("ProtonWin", true, UnityEngine.SendMessageOptions.DontRequireReceiver);
 			gameObject.collider.enabled = false;
@@ -77,10 +77,10 @@ public class ProtonGoal : UnityEngine.MonoBehaviour
 			AnimNumbers.active = false;
 			XNumber.active = true;
 		}
-		if (other.gameObject.name == "MultiBall3" && (bool)Activated)
+		if (other.gameObject.name == "MultiBall3" && Activated)
 		{
 			MainCamera.SendMessage("ColorTwitch", null, UnityEngine.SendMessageOptions.DontRequireReceiver);
-			UnityEngine.Transform dead3 = ((UnityEngine.Transform)(UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation));
+			UnityEngine.Transform dead3 = (UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation);
 			UnityEngine.Debug.Log("Proton Win");
 			GM.SendMessage("ProtonWin", true, UnityEngine.SendMessageOptions.DontRequireReceiver);
 			gameObject.collider.enabled = false;
@@ -94,10 +94,10 @@ public class ProtonGoal : UnityEngine.MonoBehaviour
 			AnimNumbers.active = false;
 			XNumber.active = true;
 		}
-		if (other.gameObject.name == "MultiBall4" && (bool)Activated)
+		if (other.gameObject.name == "MultiBall4" && Activated)
 		{
 			MainCamera.SendMessage("ColorTwitch", null, UnityEngine.SendMessageOptions.DontRequireReceiver);
-			UnityEngine.Transform dead4 = ((UnityEngine.Transform)(UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation));
+			UnityEngine.Transform dead4 = (UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation);
 			UnityEngine.Debug.Log("Proton Win");
 			GM.SendMessage("ProtonWin", true, UnityEngine.SendMessageOptions.DontRequireReceiver);
 			gameObject.collider.enabled = false;
@@ -111,10 +111,10 @@ public class ProtonGoal : UnityEngine.MonoBehaviour
 			AnimNumbers.active = false;
 			XNumber.active = true;
 		}
-		if (other.gameObject.name == "BallSplosionsPiece" && (bool)Activated)
+		if (other.gameObject.name == "BallSplosionsPiece" && Activated)
 		{
 			MainCamera.SendMessage("ColorTwitch", null, UnityEngine.SendMessageOptions.DontRequireReceiver);
-			UnityEngine.Transform dead7 = ((UnityEngine.Transform)(UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation));
+			UnityEngine.Transform dead7 = (UnityEngine.Transform)UnityEngine.Object.Instantiate(Activated, gameObject.transform.position, gameObject.transform.rotation);
 			UnityEngine.Debug.Log("Proton Win");
 			GM.SendMessage("ProtonWin", true, UnityEngine.SendMessageOptions.DontRequireReceiver);
 			gameObject.collider.enabled = false;
@@ -136,6 +136,6 @@ public class ProtonGoal : UnityEngine.MonoBehaviour
 
 	public virtual void Main()
 	{
-		AnimNumbersSprite = ((tk2dAnimatedSprite)AnimNumbers.GetComponent<tk2dAnimatedSprite>());
+		AnimNumbersSprite = AnimNumbers.GetComponent<tk2dAnimatedSprite>();
 	}
 }

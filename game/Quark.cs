@@ -26,8 +26,8 @@ public class Quark : UnityEngine.MonoBehaviour
 	{
 		if (collider.gameObject.tag == "SubP")
 		{
-			UnityEngine.GameObject x = ((UnityEngine.GameObject)UnityEngine.GameObject.FindWithTag("MainCamera"));
-			x.SendMessage("ColorTwitch", null, UnityEngine.SendMessageOptions.DontRequireReceiver);
+			UnityEngine.GameObject MainCamera = UnityEngine.GameObject.FindWithTag("MainCamera");
+			MainCamera.SendMessage("ColorTwitch", null, UnityEngine.SendMessageOptions.DontRequireReceiver);
 			MainGameManager.SendMessage("AddQuark");
 			GameMenuManager.SendMessage("UpdateQuarksAmount");
 			Detonate();
@@ -46,7 +46,7 @@ public class Quark : UnityEngine.MonoBehaviour
 			Quark.transform.localScale = Quark.transform.localScale * 2;
 			UnityRuntimeServices.Update(enumerator, Quark);
 		}
-		UnityEngine.Transform quarkMagnetPulse = ((UnityEngine.Transform)(UnityEngine.Transform)UnityEngine.Object.Instantiate(QuarkMagnetPulse, gameObject.transform.position, gameObject.transform.rotation));
+		UnityEngine.Object.Instantiate(QuarkMagnetPulse, gameObject.transform.position, gameObject.transform.rotation);
 		yield return new UnityEngine.WaitForSeconds(3);
 		QuarkMagnetOff();
 	}
@@ -67,9 +67,9 @@ public class Quark : UnityEngine.MonoBehaviour
 
 	public virtual void Detonate()
 	{
-		if ((bool)deadReplacement)
+		if (deadReplacement)
 		{
-			UnityEngine.Transform deadPart = ((UnityEngine.Transform)(UnityEngine.Transform)UnityEngine.Object.Instantiate(deadReplacement, gameObject.transform.position, gameObject.transform.rotation));
+			UnityEngine.Object.Instantiate(deadReplacement, gameObject.transform.position, gameObject.transform.rotation);
 		}
 		UnityEngine.Object.Destroy(gameObject);
 	}
