@@ -133,12 +133,9 @@ public class ShopItems : MonoBehaviour
 
 	public virtual void HideShopitems()
 	{
-		int i = 0;
-		GameObject[] shopButtons = ShopButtons;
-		int length = shopButtons.Length;
-		for (; i < length; i++)
+		foreach (GameObject shopButton in ShopButtons)
 		{
-			shopButtons[i].active = false;
+			shopButton.active = false;
 		}
 		MainGameManager mainGameManager = (MainGameManager)MainGM.gameObject.GetComponent("MainGameManager");
 		if (mainGameManager.ShieldballUpgradeState == 1)
@@ -161,12 +158,9 @@ public class ShopItems : MonoBehaviour
 
 	public virtual void UnHideShopitems()
 	{
-		int i = 0;
-		GameObject[] shopButtons = ShopButtons;
-		int length = shopButtons.Length;
-		for (; i < length; i++)
+		foreach (GameObject shopButton in ShopButtons)
 		{
-			shopButtons[i].active = true;
+			shopButton.active = true;
 		}
 	}
 
