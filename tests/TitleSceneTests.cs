@@ -3,7 +3,7 @@ using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
-public class TitleJobsTests : GameTest
+public class TitleSceneTests : GameTest
 {
 	static float Speed(string name, string clip) { return Get<Animation>(name)[clip].speed; }
 
