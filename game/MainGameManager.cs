@@ -1359,7 +1359,7 @@ public class MainGameManager : MonoBehaviour
 			PlayerPrefs.SetInt("CurrentShieldballsSave", CurrentShieldballs);
 			
 			//CurrentBallSplosions
-			PlayerPrefs.SetInt("CurrentBallSplosionsSave", CurrentQuarkMagnets);
+			PlayerPrefs.SetInt("CurrentBallSplosionsSave", CurrentBallSplosions);
 			
 			//QuarkMagnetsSave
 			PlayerPrefs.SetInt("CurrentQuarkMagnetsSave", CurrentQuarkMagnets);

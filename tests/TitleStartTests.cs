@@ -7,13 +7,13 @@ public class TitleStartTests : GameTest
 	public void FirstStartGivesTheStarterPackAndALaterStartLoadsItBack()
 	{
 		Start();
-		Do("wait 0.2");
+		Do("earn 15", "tap MenuManager BuyQuarkMagnets", "tap MenuManager BuySomething", "wait 0.1");
 		Assert.Equal(-1, Pref("CurrentHintsSave"));
-		Do("wait 0.2", "earn 12", "wait 3.5");
+		Do("wait 0.3", "wait 3.5");
 		Assert.Contains("Start Ad Pop-up", log.ToString());
 		Assert.True(Get<Animation>("TitleAnim").isPlaying);
 		foreach (string key in new[] { "GivePowerUpsStateSave", "CurrentMultiballsSave", "CurrentGhostballsSave", "CurrentShieldballsSave", "CurrentBallSplosionsSave", "CurrentQuarkMagnetsSave", "CurrentHintsSave" })
-			Assert.Equal(key == "GivePowerUpsStateSave" ? 1 : 5, Pref(key));
+			Assert.Equal(key == "GivePowerUpsStateSave" ? 1 : key == "CurrentQuarkMagnetsSave" ? 6 : 5, Pref(key));
 
 		PlayerPrefs.SetInt("CurrentHintsSave", 3);
 		PlayerPrefs.SetInt("S1L2Save", 1);
