@@ -17,7 +17,7 @@ public class Flick : MonoBehaviour
 	public bool flick;
 	private int forceFactor = 1;
  
-	public void OnAwake()
+	public void Awake()
    	{
 		if (source == null) source = transform.Find ("fireSphere");
    	}

@@ -50,6 +50,14 @@ public class LevelTests : GameTest
 		Clear();
 		Flick();
 		Assert.Equal("2", Text("TotalFlicksObject"));
+		Clear();
+		Flick placed = Get<Flick>("FlickControl");
+		placed.source = null;
+		Object.Instantiate(placed.gameObject, placed.transform.position, Quaternion.identity);
+		Object.Destroy(placed.gameObject);
+		Do("wait 0.1");
+		Flick();
+		Assert.Equal("3", Text("TotalFlicksObject"));
 	}
 
 	[Fact]
