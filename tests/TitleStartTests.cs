@@ -9,7 +9,7 @@ public class TitleStartTests : GameTest
 		Start();
 		Do("earn 15", "tap MenuManager BuyQuarkMagnets", "tap MenuManager BuySomething", "wait 0.1");
 		Assert.Equal(-1, Pref("CurrentHintsSave"));
-		Do("wait 0.3", "wait 3.5");
+		Do("wait 3.8");
 		Assert.Contains("Start Ad Pop-up", log.ToString());
 		Assert.True(Get<Animation>("TitleAnim").isPlaying);
 		foreach (string key in new[] { "GivePowerUpsStateSave", "CurrentMultiballsSave", "CurrentGhostballsSave", "CurrentShieldballsSave", "CurrentBallSplosionsSave", "CurrentQuarkMagnetsSave", "CurrentHintsSave" })
